@@ -839,6 +839,7 @@ namespace FrontLED2
             this.MaxBrightness_toolTip.SetToolTip(this.btn_SaveTest, "保存");
             this.btn_SaveTest.UseVisualStyleBackColor = false;
             this.btn_SaveTest.Click += new System.EventHandler(this.btn_SaveTest_Click);
+            this.btn_SaveTest.Click += new System.EventHandler(this.btn_Save_Click);
             // 
             // btn_Load6
             // 
@@ -2125,6 +2126,7 @@ namespace FrontLED2
             this.MaxBrightness_toolTip.SetToolTip(this.radioButton2, "遅い色変化");
             this.radioButton2.UseVisualStyleBackColor = true;
             this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.radioButton2.CheckedChanged += new System.EventHandler(this.rb_Flashing_CheckedChanged);
             // 
             // Form2
             // 

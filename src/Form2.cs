@@ -114,14 +114,14 @@ namespace FrontLED2
         }
         /// <summary>
         /// Fills the port list. Each port is both selected and passed to the LED in turn, so the
-        /// last port that is enumerated is the one used. An empty list leaves the previous port
-        /// setting on the LED untouched.
+        /// last port that is enumerated is the one used. With no port (a null list) the list
+        /// stays empty and the previous port setting on the LED is left untouched.
         /// </summary>
         private void updateSerialPorts()
         {
             int cnt = 0;
             portComboBox.Items.Clear();
-            foreach (string s in led.getSerialPortNames())
+            foreach (string s in led.getSerialPortNames() ?? new string[0])
             {
                 portComboBox.Items.Add(s);
                 portComboBox.SelectedIndex = cnt;
@@ -446,10 +446,10 @@ namespace FrontLED2
             PictureBox pboxTmp = null;
             // Every control in the group is cast to PictureBox, so adding any other kind of
             // control to palleteGroupBox throws here. The loop stops at the first highlighted box,
-            // so at most one highlight is cleared.
+            // so at most one highlight is cleared. The clicked box is left to the check below.
             foreach (Control ctrl in palleteGroupBox.Controls) {
                 pboxTmp = (PictureBox)ctrl;
-                if (pboxTmp.BorderStyle == BorderStyle.Fixed3D)
+                if (pboxTmp != sender && pboxTmp.BorderStyle == BorderStyle.Fixed3D)
                 {
                     pboxTmp.BorderStyle = BorderStyle.None;
                     break;
@@ -482,11 +482,11 @@ namespace FrontLED2
             //配下のpictureboxの枠をすべてクリア
             PictureBox pboxTmp = null;
             // Same rule as the main palette: only PictureBox children are allowed, and only the
-            // first highlighted one is cleared.
+            // first highlighted one other than the clicked box is cleared.
             foreach (Control ctrl in palleteHDDGroupBox.Controls)
             {
                 pboxTmp = (PictureBox)ctrl;
-                if (pboxTmp.BorderStyle == BorderStyle.Fixed3D)
+                if (pboxTmp != sender && pboxTmp.BorderStyle == BorderStyle.Fixed3D)
                 {
                     pboxTmp.BorderStyle = BorderStyle.None;
                     break;
@@ -597,7 +597,34 @@ namespace FrontLED2
 
         private void btn_Save_Click(object sender, EventArgs e)
         {
+            if (comboBoxSaveName.Text.Length > 0)
+            {
+                // A name that is not valid as a file name writes nothing.
+                if (!LEDUtility.ValidFileName(comboBoxSaveName.Text))
+                {
+                    System.Windows.Forms.MessageBox.Show("設定の保存に失敗しました");
+                    return;
+                }
 
+                //設定ファイルのパス
+                string appFolder = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "dorralio");
+                string path = System.IO.Path.Combine(appFolder, comboBoxSaveName.Text + ".led");
+                try
+                {
+                    // Creates the settings folder when it is missing.
+                    System.IO.Directory.CreateDirectory(appFolder);
+
+                    //XMLのシリアライズを使う
+                    XmlSerializer sxml = new XmlSerializer(typeof(LEDPanel));
+                    System.IO.StreamWriter writer = new StreamWriter(path, false, new UTF8Encoding(false));
+                    sxml.Serialize(writer, led);
+                    writer.Close();
+                }
+                catch (System.Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show("設定の保存に失敗しました");
+                }
+            }
         }
 
         private void button1_Click_1(object sender, EventArgs e)
@@ -727,8 +754,8 @@ namespace FrontLED2
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
         {
             // Setting the trackbar raises DelayTime_trackBar_ValueChanged, which sends a delay of
-            // 20. The blink handler for this button sets 30, so the value that wins depends on
-            // which handler runs last.
+            // 20. The blink handler for this button is registered after this one and sets 30, so
+            // the last frame carries 30.
             DelayTime_trackBar.Value = 20;
         }
 

@@ -11,11 +11,11 @@ namespace FrontLED2
         [STAThread]
         static void Main()
         {
-            // Both calls must come before the first window is created. Run blocks until Form1
+            // Both calls must come before the first window is created. Run blocks until Form2
             // closes.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            Application.Run(new Form2());
         }
     }
 }
