@@ -61,9 +61,9 @@ namespace FrontLED2
                         Saturation_trackBar.Value = (int)(led.getSaturation() * 100);
                         break;
                     case LEDPanel.action.SET_BRIGHTNESS:
-                        // The max-brightness trackbar has a minimum of 10, so a brightness below
-                        // 0.10 would be out of range here.
-                        MaxBrightness_trackBar.Value = (int)(led.getBrightness() * 100);
+                        // The current brightness leaves the max-brightness trackbar as it is; only
+                        // the previews show it.
+                        setPictureBox();  //周辺LEDの点滅描画
                         pictureBox1.BackColor = led.getColor();
                         break;
                         
@@ -93,7 +93,7 @@ namespace FrontLED2
                         break;
 
                     case LEDPanel.action.SET_PORT_COMBOBOX:
-                        portComboBox.Items.Add(led.getSerialPortNames());
+                        portComboBox.Items.AddRange(led.getSerialPortNames() ?? new string[0]);
                         break;
 
                     case LEDPanel.action.SET_COMMAND_LABEL:
@@ -692,11 +692,12 @@ namespace FrontLED2
             string appFolder = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "dorralio");
 
             string path = System.IO.Path.Combine(appFolder, comboBoxSaveName.Text + ".led");
+            System.IO.StreamReader reader = null;
             try
             {
                 //XMLのデシリアライズを使う
                 XmlSerializer sxml = new XmlSerializer(typeof(LEDPanel));
-                System.IO.StreamReader reader = new StreamReader(path, new UTF8Encoding(false));
+                reader = new StreamReader(path, new UTF8Encoding(false));
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.DtdProcessing = DtdProcessing.Prohibit;
                 settings.XmlResolver = null;
@@ -726,7 +727,9 @@ namespace FrontLED2
             }
             catch (Exception)
             {
-
+                // A file that cannot be read is closed again, and the failure is shown.
+                if (reader != null) reader.Close();
+                System.Windows.Forms.MessageBox.Show("設定の読み込みに失敗しました");
             }
 
 

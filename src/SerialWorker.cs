@@ -78,6 +78,8 @@ namespace FrontLED2
         public void setSerialPortName(string inName)
         {
             serialPortName = inName;
+            // The port that is open is closed, so it is free again once another is named.
+            if (sPortObj != null) sPortObj.Close();
             sPortObj = null;
         }
 

@@ -37,6 +37,11 @@ namespace FrontLED2.Tests
                 click(form, "picBoxPallete_testR");
                 Assert.Equal(BorderStyle.None, PanelFixture.find<PictureBox>(form, "picBoxPallete_testR").BorderStyle);
                 Assert.Null(panel.nextLine());
+
+                // A dark colour sets the brightness, and max brightness stays where it was.
+                click(form, "picBoxPallete23");
+                Assert.Equal(100, PanelFixture.find<TrackBar>(form, "MaxBrightness_trackBar").Value);
+                Assert.Equal(1, form.led.getMaxBrightness());
             }
         }
 

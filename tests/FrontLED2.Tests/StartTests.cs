@@ -1,6 +1,9 @@
+using System;
 using System.Diagnostics;
 using System.Linq;
 using System.IO;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,6 +17,25 @@ namespace FrontLED2.Tests
         public StartTests(PanelFixture inPanel)
         {
             panel = inPanel;
+        }
+
+        [DllImport("libc")]
+        private static extern int readlink(string path, byte[] buffer, int size);
+
+        private static string linkTarget(string path)
+        {
+            byte[] buffer = new byte[256];
+            int length = readlink(path, buffer, buffer.Length);
+            return length < 0 ? null : Encoding.ASCII.GetString(buffer, 0, length);
+        }
+
+        /// <summary>
+        /// How many files this process holds open on the stand-in's pty.
+        /// </summary>
+        private int openPorts()
+        {
+            string pty = linkTarget(Path.Combine(panel.folder, "COM3"));
+            return Directory.GetFiles("/proc/self/fd").Count(fd => linkTarget(fd) == pty);
         }
 
         [Fact]
@@ -84,6 +106,18 @@ namespace FrontLED2.Tests
             finally
             {
                 Directory.SetCurrentDirectory(panel.folder);
+            }
+
+            // The port that a frame opened is closed when the list hands the port over again.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            using (Form2 form = PanelFixture.showForm())
+            {
+                form.led.sendSaveCommand();
+                int open = openPorts();
+                PanelFixture.find<Button>(form, "button1").PerformClick();
+                form.led.sendSaveCommand();
+                Assert.Equal(open, openPorts());
             }
         }
     }
