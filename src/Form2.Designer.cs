@@ -2239,7 +2239,7 @@ namespace FrontLED2
             this.Name = "Form2";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DORRALIO - LED Control";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Form2_Load);
             ((System.ComponentModel.ISupportInitialize)(this.BrightnessTime_trackBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ColorTime_trackBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.MinBrightness_trackBar)).EndInit();

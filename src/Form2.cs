@@ -28,7 +28,7 @@ namespace FrontLED2
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Form2_Load(object sender, EventArgs e)
         {
             nmGammaG.Value = (decimal)led.gamma_G;
             nmGammaR.Value = (decimal)led.gamma_R;
@@ -81,11 +81,11 @@ namespace FrontLED2
                         break;
 
                     case LEDPanel.action.SET_HUE_FREQ_TIME:
-                        ColorTime_trackBar.Value = (int)led.getHueFreqTime();
+                        ColorTime_trackBar.Value = led.getHueFreqTime();
                         break;
 
                     case LEDPanel.action.SET_BRIGHTNESS_FREQ_TIME:
-                        BrightnessTime_trackBar.Value = (int)led.getBrightnessFreqTime();
+                        BrightnessTime_trackBar.Value = led.getBrightnessFreqTime();
                         break;
 
                     case LEDPanel.action.SET_DELAY_TIME:
@@ -99,9 +99,9 @@ namespace FrontLED2
                     case LEDPanel.action.SET_COMMAND_LABEL:
                         string str = led.getCommandStr() + "\r\n" + led.getCommandStr().Replace("-", "") + "\r\n" + led.getRGBText();
 
-                        // Clears the log before it would pass tbCommand's MaxLength of 16777216
-                        // characters, so the text box does not silently truncate what is appended.
-                        if (tbCommand.TextLength + str.Length > 16777215) { tbCommand.Text = ""; }
+                        // Clears the log before it would reach tbCommand's MaxLength, so the text
+                        // box does not silently truncate what is appended.
+                        if (tbCommand.TextLength + str.Length >= tbCommand.MaxLength) { tbCommand.Text = ""; }
 
                         tbCommand.AppendText(str);
                         break;
@@ -233,8 +233,6 @@ namespace FrontLED2
         /// </summary>
         private double getDelayBrightness(double brightness, int delay)
         {
-            double tickBrightness = 0;
-
             double cnt = 0;
             double frqCnt = 0;
             double ans = 1;
@@ -244,10 +242,10 @@ namespace FrontLED2
                 delay *= 10;
                 // Brightness change per timer tick, in the 0..1 brightness scale; it is
                 // proportional to the max-min span and shrinks as the fade period grows.
-                double step = (led.getMaxBrightness() - led.getMinBrightness()) * (double)brightnessTimer.Interval / (double)led.getBrightnessFreqTime() * 2 / 100;
+                double step = (led.getMaxBrightness() - led.getMinBrightness()) * brightnessTimer.Interval / led.getBrightnessFreqTime() * 2 / 100;
                 // Number of ticks in one full up-and-down cycle: rising from min to max takes
                 // span/step ticks, and falling back takes the same again.
-                double lime = ((double)led.getMaxBrightness() - (double)led.getMinBrightness()) / step * 2;
+                double cycleCnt = (led.getMaxBrightness() - led.getMinBrightness()) / step * 2;
                 // Integer division, so a delay shorter than one timer interval adds no ticks.
                 cnt = delay / brightnessTimer.Interval;
 
@@ -260,20 +258,18 @@ namespace FrontLED2
                 {
                     // On the way down the position is counted from the start of the falling half,
                     // so half a cycle is added to the ticks already spent descending from max.
-                    frqCnt = ((led.getMaxBrightness() - led.getBrightness()) / step) + (lime / 2);
+                    frqCnt = ((led.getMaxBrightness() - led.getBrightness()) / step) + (cycleCnt / 2);
                 }
 
                 // The first half of the cycle is the rising ramp from min; the second half is the
                 // falling ramp from max.
-                if ((frqCnt + cnt) % lime <= lime / 2)
+                if ((frqCnt + cnt) % cycleCnt <= cycleCnt / 2)
                 {
-                    tickBrightness = led.getMinBrightness() + (((frqCnt + cnt) % lime) * step);
-                    ans = tickBrightness;
+                    ans = led.getMinBrightness() + (((frqCnt + cnt) % cycleCnt) * step);
                 }
                 else
                 {
-                    tickBrightness = led.getMaxBrightness() - (step * (((frqCnt + cnt) % lime) - (lime / 2)));
-                    ans = tickBrightness;
+                    ans = led.getMaxBrightness() - (step * (((frqCnt + cnt) % cycleCnt) - (cycleCnt / 2)));
                 }
             }
             else
@@ -287,7 +283,7 @@ namespace FrontLED2
         private void brightnessTimer_Tick(object sender, EventArgs e)
         {
             //「明るさがx秒で一周する」は、最小から最大、最大から最小になるまでx秒で変化する。
-            double step = 255.0 * (double)brightnessTimer.Interval / (9635.9 * led.getBrightnessFreqTime() * 2);
+            double step = 255.0 * brightnessTimer.Interval / (9635.9 * led.getBrightnessFreqTime() * 2);
             if (brightnessDirection > 0)
             {
                 // When the next step would overshoot max, the direction reverses instead, so
@@ -320,7 +316,7 @@ namespace FrontLED2
         {
             // When the colour-change time is zero the step is infinite, which fails the comparison
             // below, so hue is held at 0.
-            double step = 360.0 * 255.0 * (double)hueTimer.Interval / (129000.0 * led.getHueFreqTime());
+            double step = 360.0 * 255.0 * hueTimer.Interval / (129000.0 * led.getHueFreqTime());
             // Hue wraps back to exactly 0 rather than to the remainder, so each cycle restarts at
             // red.
             if (led.getHue() + step < 360.0)
