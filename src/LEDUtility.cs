@@ -25,8 +25,7 @@ namespace FrontLED2
             string fn = s;
             // True only when s contains none of the invalid file-name characters. An empty string
             // passes.
-            char[] ic = System.IO.Path.GetInvalidFileNameChars();
-            foreach (char c in ic)
+            foreach (char c in System.IO.Path.GetInvalidFileNameChars())
             {
                 fn = fn.Replace(c, '_');
             }

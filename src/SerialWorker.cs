@@ -28,28 +28,28 @@ namespace FrontLED2
         public void DoWork()
         {
             //キュー分加算する。//送信中キューが積まれてもよいように。
-            byte[] sString = null;
+            byte[] sData = null;
 
             while (commandQueue.Count > 0)
             {
                 lock (commandLock)
                 {
-                    sString = commandQueue.Pop();
+                    sData = commandQueue.Pop();
                     commandQueue.Clear();
                 }
-                if (sString != null)
+                if (sData != null)
                 {
                     try
                     {
 
-                        Console.WriteLine(BitConverter.ToString(sString));
+                        Console.WriteLine(BitConverter.ToString(sData));
 
                         // Opens the port on first use or after setSerialPortName. Later calls
                         // reuse the open port.
                         this.getSerialConnection();
 
                         //送信
-                        sPortObj.Write(sString, 0, sString.Length);
+                        sPortObj.Write(sData, 0, sData.Length);
 
                         //送信データが残っていた場合は送信完了を待つ
                         while (sPortObj.BytesToWrite > 0) Thread.Sleep(50);
